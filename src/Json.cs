@@ -13,8 +13,8 @@ internal static class Json {
   internal static int initState;
   static Json() {
     // Matches carriage return, line feed, double quote, backslash and tab; every other character,
-    // including other control characters, is left for the writer to emit unchanged.
-    Regex pattern = new Regex("[\\r\\n\\\"\\\\\\t]", RegexOptions.Compiled);
+    // except the other control characters U+0000 to U+001F, which it matches too, is left unchanged.
+    Regex pattern = new Regex("[\\x00-\\x1F\\\"\\\\]", RegexOptions.Compiled);
     Json.escapeChars = pattern;
     // Each match is handed to this callback, which supplies the replacement text.
     MatchEvaluator evaluator = new MatchEvaluator(new LSP.Json.ga().Invoke);
